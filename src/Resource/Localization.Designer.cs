@@ -14,8 +14,7 @@ namespace PelnoVel.Resource {
         public static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("PelnoVel.Resource.Localization", typeof(Localization).Assembly);
-                    resourceMan = temp;
+                    resourceMan = new global::System.Resources.ResourceManager("PelnoVel.Resource.Localization", typeof(Localization).Assembly);
                 }
                 return resourceMan;
             }
